@@ -181,7 +181,7 @@ namespace Obsalin
 					format = StringHelper.GetBetween(PhoneFormat.Text, Module1.SERT("ゐ", 281620664), Module1.SERT("䭡", 1851673416));
 					if (!string.IsNullOrEmpty(FilterPhoneInitial.Text))
 					{
-						string[] array = FilterPhoneInitial.Text.Split(Module1.SERT("䆊", 113328561), StringSplitOptions.None);
+						string[] array = FilterPhoneInitial.Text.Split(new string[] { Module1.SERT("䆊", 113328561) }, StringSplitOptions.None);
 						List<string> list = new List<string>();
 						string[] array2 = array;
 						foreach (string s3 in array2)
