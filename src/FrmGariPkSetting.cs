@@ -158,7 +158,7 @@ namespace Obsalin
 			LblOptions.Text = current.Options;
 			IsSaveOnlyHasPhone.Text = current.IsSaveOnlyHasPhone;
 			LblInterval.Text = current.Interval;
-			LblIntervalList.Text = current.GetDetail;
+			LblIntervalList.Text = current.GetList;
 			LblIntervalNextPage.Text = current.NextPage;
 			LblIntervalDetail.Text = current.GetDetail;
 			LblSecond1.Text = current.Seconds;
