@@ -3,10 +3,8 @@
  * lists are never null at start and the counters begin at zero. SetData later swaps in whole
  * result and log lists and stamps the update time.
  */
-using Obsalin;
 using System;
 using System.Collections.Generic;
-using WebView2.DevTools.Dom;
 
 namespace Obsalin
 {
