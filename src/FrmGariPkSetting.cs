@@ -108,8 +108,7 @@ namespace Obsalin
 
 		private void BtnReset_Click(object sender, EventArgs e)
 		{
-			AppSettings cfg = new AppSettings();
-			SetCfg(cfg);
+			SetCfg(new AppSettings());
 		}
 
 		private void IsSaveOnlyHasPhone_CheckedChanged(object sender, EventArgs e)
@@ -169,25 +168,23 @@ namespace Obsalin
 
 		public void SetFilterPhoneInitial()
 		{
-			string s = Module1.SERT("", 1875606011);
-			string format;
+			string info = Module1.SERT("", 1875606011);
 			try
 			{
 				FilterPhoneInitial.Text = FilterPhoneInitial.Text.Replace(Module1.SERT("ꑃ", 227779684), "");
 				Session.Config.FilterPhoneInitial = FilterPhoneInitial.Text;
 				if (!string.IsNullOrEmpty(PhoneFormat.Text) && !string.IsNullOrEmpty(FilterPhoneInitial.Text))
 				{
-					format = StringHelper.GetBetween(PhoneFormat.Text, Module1.SERT("ゐ", 281620664), Module1.SERT("䭡", 1851673416));
+					string prefix = StringHelper.GetBetween(PhoneFormat.Text, Module1.SERT("ゐ", 281620664), Module1.SERT("䭡", 1851673416));
 					if (!string.IsNullOrEmpty(FilterPhoneInitial.Text))
 					{
-						string[] array = FilterPhoneInitial.Text.Split(new string[] { Module1.SERT("䆊", 113328561) }, StringSplitOptions.None);
+						string[] initials = FilterPhoneInitial.Text.Split(new string[] { Module1.SERT("䆊", 113328561) }, StringSplitOptions.None);
 						List<string> list = new List<string>();
-						string[] array2 = array;
-						foreach (string s3 in array2)
+						foreach (string initial in initials)
 						{
-							list.Add(format + s3 + Module1.SERT("鷬鷬", 1454349716));
+							list.Add(prefix + initial + Module1.SERT("鷬鷬", 1454349716));
 						}
-						s = string.Join(Module1.SERT("ﻕﻙ", 1914502905), list);
+						info = string.Join(Module1.SERT("ﻕﻙ", 1914502905), list);
 					}
 				}
 			}
@@ -195,7 +192,7 @@ namespace Obsalin
 			{
 				App.Debug(Module1.SERT("ᙚᙬᙽᙏᙠᙥᙽᙬᙻᙙᙡᙦᙧᙬᙀᙧᙠᙽᙠᙨᙥᘳᘩ", 2082215433) + ex.Message, Module1.SERT("\uE736\uE701\uE701\uE71C\uE701", 844949363));
 			}
-			FilterPhoneInitialInfo.Text = s + Module1.SERT("쩽쩳", 290179667) + Sunny.UI.BaseConfig<TranslationStrings>.Current.PhoneInitial;
+			FilterPhoneInitialInfo.Text = info + Module1.SERT("쩽쩳", 290179667) + Sunny.UI.BaseConfig<TranslationStrings>.Current.PhoneInitial;
 		}
 
 		protected override void Dispose(bool disposing)
